@@ -27,6 +27,11 @@ namespace Antidote_APIOle_VCSharp_dotNet
             mesTextBox.Add(btePrincipale);
         }
 
+        public Int64 DonneIdDocument()
+        {
+            return monId;
+        }
+
         public Int64 DonneDebutSelection(Int64 idZone)
         {
             TextBox bte = null;
