@@ -21,8 +21,9 @@ namespace Antidote_APIOle_VCSharp_dotNet.Hote
             string ligne;
             while ((ligne = Console.ReadLine()) != null)
             {
-                if (ligne.Trim().Length > 0)
-                    Console.WriteLine(Execute(ligne.Trim()));
+                ligne = ligne.Trim();
+                if (ligne.Length > 0)
+                    Console.WriteLine(Execute(ligne));
             }
             frmMDIMain principale = frmMDIMain.Instance();
             principale.Invoke(new MethodInvoker(principale.Close));
