@@ -99,7 +99,16 @@ namespace Antidote_APIOle_VCSharp_dotNet
                 return null;
 
 			// Retourner la référence au serveur Antidote (l'ApiOle) en passant par le ProgID.
-			return (antido32Lib.ApiOle)Marshal.GetActiveObject(Constantes.kProgIDAntidoteApiOle);
+			// Tout juste lancé, le serveur peut montrer sa fenêtre avant d'avoir inscrit son ApiOle :
+			// aucun serveur pour cette fois.
+			try
+			{
+				return (antido32Lib.ApiOle)Marshal.GetActiveObject(Constantes.kProgIDAntidoteApiOle);
+			}
+			catch (COMException)
+			{
+				return null;
+			}
 		} // de DonneServeurAntidote
 
 		/// <summary>
@@ -124,6 +133,8 @@ namespace Antidote_APIOle_VCSharp_dotNet
 			
             // Trouver le dossier Antidote.
             object folder = (key == null) ? "Invalide" : key.GetValue(Constantes.kCheminInstallationRegistreValeur, "Invalide");
+            if (key != null)
+                key.Close();
 			
             // Vérifier que le dossier soit valide.
 			if (folder.ToString() == "Invalide")
@@ -146,7 +157,17 @@ namespace Antidote_APIOle_VCSharp_dotNet
             s+= Constantes.kNomExecutableAntidote; 
 
 			// Exécuter Antidote, passer le paramètre -activex au lancement.
-			System.Diagnostics.Process.Start(s, Constantes.kParametreApiAntidote);
+			// Le dossier inscrit au registre peut ne plus contenir l'exécutable.
+			try
+			{
+				System.Diagnostics.Process.Start(s, Constantes.kParametreApiAntidote);
+			}
+			catch (System.ComponentModel.Win32Exception)
+			{
+				System.Windows.Forms.MessageBox.Show(null, "Incapable d'exécuter Antidote.\r\rVérifiez qu'Antidote est bien installé.",
+				                                     "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+				return false;
+			}
 
 			// Vérifier qu'Antidote soit bien démarré avant de parler à son ApiOle sinon une erreur se produirait.
             // Attendre au maximum 12 s au total (48 × 250 ms = 12 s)

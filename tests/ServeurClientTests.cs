@@ -1,6 +1,10 @@
 using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Antidote_APIOle_VCSharp_dotNet.Tests
@@ -95,6 +99,38 @@ namespace Antidote_APIOle_VCSharp_dotNet.Tests
             Assert.Equal(1, client.DonneDebutSelection(1, 3));
             Assert.Equal(3, client.DonneFinSelection(1, 3));
             Assert.Equal(3, client.DonneIdZoneDeTexteCourante(1));
+        }
+
+        [Fact]
+        public void OutilSansExecutable()
+        {
+            // Le registre nomme un dossier qui ne contient pas l'exécutable du serveur d'outils.
+            Type constantes = typeof(ServeurAntidote).GetNestedType("Constantes", BindingFlags.NonPublic);
+            string cle = (string)constantes.GetField("kCheminInstallationRegistreCle").GetValue(null);
+            string valeur = (string)constantes.GetField("kCheminInstallationRegistreValeur").GetValue(null);
+            RegistryKey k = Registry.LocalMachine.CreateSubKey(cle);
+            k.SetValue(valeur, Path.GetTempPath());
+            k.Close();
+            try
+            {
+                Assert.Equal(Path.GetTempPath(), Registry.LocalMachine.OpenSubKey(cle).GetValue(valeur));
+                ServeurAntidote.AppelleAntidote(ConstantesOutils.kModuleCorrecteur);
+
+                // L'avertissement « Incapable d'exécuter » paraît, et le programme continue après OK.
+                Form avertissement = null;
+                for (int essai = 0; essai < 100 && avertissement == null; essai++)
+                {
+                    Thread.Sleep(50);
+                    avertissement = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != programme.Principale && !(f is ChildMDIfrm));
+                }
+                Assert.NotNull(avertissement);
+                avertissement.Invoke(new MethodInvoker(avertissement.Close));
+                Assert.Equal(4, client.DonneNbZonesDeTexte(1));
+            }
+            finally
+            {
+                Registry.LocalMachine.DeleteSubKeyTree(cle);
+            }
         }
     }
 }
