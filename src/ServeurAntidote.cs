@@ -49,8 +49,8 @@ namespace Antidote_APIOle_VCSharp_dotNet
 		{
             // The caller returns at once; finding or launching Antidote, which can wait up to 12
             // s, runs on this new thread so the interface thread never blocks.
-            System.Threading.Thread blob = new System.Threading.Thread(AppelleAntidote);
-            blob.Start(str);
+            System.Threading.Thread fil = new System.Threading.Thread(AppelleAntidote);
+            fil.Start(str);
 		} // de AppelleAntidote()
 
         public static void InformeAntidoteQueJeMeFerme()
@@ -172,29 +172,28 @@ namespace Antidote_APIOle_VCSharp_dotNet
 			// Vérifier qu'Antidote soit bien démarré avant de parler à son ApiOle sinon une erreur se produirait.
             // Attendre au maximum 12 s au total (48 × 250 ms = 12 s)
 
-            bool metWonderWhereDesFurries = AntidoteEnExecution().ToInt32() != 0;
+            bool estDemarre = AntidoteEnExecution().ToInt32() != 0;
         
 			// Counts 250 ms sleeps; the check after the increment allows 48 of them, about 12 s,
 			// before giving up.
-			int intSeConnectionEssai = 0;
-			while (!metWonderWhereDesFurries)
+			int nbEssais = 0;
+			while (!estDemarre)
 			{
 				System.Threading.Thread.Sleep(250);  
 
 				// Pre-increment makes the 49th pass fail after 49 sleeps, so the real wait is a
 				// little over 12 s.
-				if ((++intSeConnectionEssai) > 48)  
+				if ((++nbEssais) > 48)  
 				{
                     System.Windows.Forms.MessageBox.Show(null, "Incapable d'exécuter Antidote.\r\rVérifiez qu'Antidote est bien installé.",
                                          "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 					return false;
 				}	
             
-                IntPtr z = AntidoteEnExecution();
                 // Only a visible AntQ window ends the wait; GetActiveObject is attempted right
                 // after, so the window must exist before the COM object is asked for.
-                if(z.ToInt32() != 0)
-                    metWonderWhereDesFurries = true;
+                if(AntidoteEnExecution().ToInt32() != 0)
+                    estDemarre = true;
 			}
 
             return true;
